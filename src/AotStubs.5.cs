@@ -813,8 +813,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		}
 
 		/// <summary>
-		/// SignalAsset has only implicit and equality stubs in this class and no inequality stub. A
-		/// graph that uses != on a SignalAsset would look for a method that is not defined here.
+		/// SignalAsset has only implicit and equality stubs in this file. Its inequality stub is in
+		/// Generated.Aot.cs, so a graph that uses != on a SignalAsset finds it in the same class.
 		/// </summary>
 		[UnityEngine.Scripting.Preserve]
 		public static void UnityEngine_Timeline_SignalAsset_op_Implicit()

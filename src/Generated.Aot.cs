@@ -5,7 +5,7 @@ namespace Unity.VisualScripting.Generated.Aot {
     /// though nothing here calls them.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs {
+    public partial class AotStubs {
         /// <summary>
         /// The stub is named for a Timeline type but works only on UnityEngine.Object. The truth
         /// test, == and != are declared on UnityEngine.Object and inherited by every component and
