@@ -612,5 +612,15 @@ namespace Unity.VisualScripting.Generated.Aot {
             binding123.Invoke(null, f0, f1);
             binding123.Invoke(null);
         }
+
+        [Preserve]
+        public static void Cinemachine_CinemachineImpulseListener_op_Inequality() {
+            UnityEngine.Object f0 = default(UnityEngine.Object);
+            UnityEngine.Object f1 = default(UnityEngine.Object);
+            bool f2 = f0 != f1;
+            var binding124 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            binding124.Invoke(null, f0, f1);
+            binding124.Invoke(null);
+        }
     }
 }

@@ -10,6 +10,17 @@ public partial class AotStubs {
 /// op_Inequality for !=, op_Implicit for the bool conversion. Every stub takes no parameters, so
 /// each name must be unique within the class or the class will not compile.
 /// </summary>
+[Preserve] public static void UnityEngine_UIElements_StyleSheet_op_Implicit() {
+UnityEngine.Object arg0 = default;
+var val2 = (System.Boolean)arg0;
+StaticFunctionInvoker<UnityEngine.Object,System.Boolean> invoker_0 = new StaticFunctionInvoker<UnityEngine.Object,System.Boolean>(null);invoker_0.Invoke(default, arg0);invoker_0.Invoke(default);
+}
+[Preserve] public static void UnityEngine_UIElements_StyleSheet_op_Equality() {
+UnityEngine.Object arg0 = default;
+UnityEngine.Object arg1 = default;
+var val3 = arg0 == arg1;
+StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean> invoker_0 = new StaticFunctionInvoker<UnityEngine.Object,UnityEngine.Object,System.Boolean>(null);invoker_0.Invoke(default, arg0, arg1);invoker_0.Invoke(default);
+}
 [Preserve] public static void UnityEngine_UIElements_StyleSheet_op_Inequality() {
 // The default of a reference type is null. If this body runs, Unity's overloaded operator compares
 // null with null. For != that gives false and throws nothing, so calling the stub has no effect

@@ -54,5 +54,17 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
                 Assert.Equal(kept.OrderBy(name => name), references);
             }
         }
+
+        [Fact]
+        public void EveryTypeHasAllThreeOperatorStubs()
+        {
+            string[] operators = { "op_Implicit", "op_Equality", "op_Inequality" };
+            var groups = Stubs.Where(IsPreserved)
+                .GroupBy(method => method.Name.Substring(0, method.Name.LastIndexOf("_op_")));
+
+            Assert.All(groups, group => Assert.Equal(
+                operators.OrderBy(name => name),
+                group.Select(method => method.Name.Substring(group.Key.Length + 1)).OrderBy(name => name)));
+        }
     }
 }
