@@ -9,7 +9,7 @@ using UnityEngine.Scripting;
 var path = args.Length > 0 ? args[0] : typeof(AotStubs).Assembly.Location;
 var stubs = AssemblyDefinition.ReadAssembly(path).MainModule.GetType(typeof(AotStubs).FullName);
 var preserved = 0;
-foreach (var method in stubs.Methods.Where(method => method.CustomAttributes
+foreach (var method in stubs.Methods.Where(candidate => candidate.CustomAttributes
     .Any(attribute => attribute.AttributeType.FullName == typeof(PreserveAttribute).FullName)))
 {
     var kept = method.Body.Instructions.Select(instruction => instruction.Operand)

@@ -49,20 +49,20 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
                         || method.DeclaringType.FullName.StartsWith("Unity.VisualScripting.StaticFunctionInvoker"))
                     .Select(method => method.FullName)
                     .Distinct()
-                    .OrderBy(name => name);
-                Assert.Equal(kept.OrderBy(name => name), references);
+                    .OrderBy(member => member);
+                Assert.Equal(kept.OrderBy(member => member), references);
             }
         }
 
         [Fact]
         public void EveryTypeHasAllThreeOperatorStubs()
         {
-            string[] operators = { "op_Implicit", "op_Equality", "op_Inequality" };
+            string[] operators = { "op_Equality", "op_Implicit", "op_Inequality" };
             var groups = Stubs.Where(IsPreserved)
                 .GroupBy(method => method.Name.Substring(0, method.Name.LastIndexOf("_op_")));
 
             Assert.All(groups, group => Assert.Equal(
-                operators.OrderBy(name => name),
+                operators,
                 group.Select(method => method.Name.Substring(group.Key.Length + 1)).OrderBy(name => name)));
         }
     }
